@@ -34,8 +34,8 @@ namespace mPCIE_ADIO16_8F
         MB_WR_CTRL = 0x0A,
 
         //Read from Mailbox
-        MB_RD_ADDR = 0x0D,            //Address to read in the mailbox
-        MB_RD_SIZE = 0x0E,            //How many Byte
+        MB_RD_ADDR = 0x0B,            //Address to read in the mailbox
+        MB_RD_SIZE = 0x0C,            //How many Byte
 
         //Interrupt numbers counter
         COUNTER_IT = 0x0F,            //Pulses to count an interrupt

@@ -27,8 +27,9 @@ public class RegisterTests
     {
         Assert.Equal(new[] { 0x00, 0x01, 0x02, 0x03 }, new[] { DMA.DMA_H2C_LSB_ADDR, DMA.DMA_H2C_MSB_ADDR, DMA.DMA_H2C_SIZE, DMA.DMA_H2C_CTRL }.Select(r => (int)r));
         Assert.Equal(new[] { 0x04, 0x05, 0x06, 0x07 }, new[] { DMA.DMA_C2H_LSB_ADDR, DMA.DMA_C2H_MSB_ADDR, DMA.DMA_C2H_SIZE, DMA.DMA_C2H_CTRL }.Select(r => (int)r));
-        Assert.Equal(new[] { 0x08, 0x09, 0x0A, 0x0D, 0x0E }, new[] { DMA.MB_WR_ADDR, DMA.MAIL_BOX_REGISTER, DMA.MB_WR_CTRL, DMA.MB_RD_ADDR, DMA.MB_RD_SIZE }.Select(r => (int)r));
+        Assert.Equal(new[] { 0x08, 0x09, 0x0A, 0x0B, 0x0C }, new[] { DMA.MB_WR_ADDR, DMA.MAIL_BOX_REGISTER, DMA.MB_WR_CTRL, DMA.MB_RD_ADDR, DMA.MB_RD_SIZE }.Select(r => (int)r));
         Assert.Equal(new[] { 0x0D, 0x0F, 0x10, 0x12, 0x14, 0x15 }, new[] { DMA.INT_REG, DMA.COUNTER_IT, DMA.IRQ_CONTROL, DMA.STATUS_REG, DMA.DMA_RD_LOCAL_ADDR, DMA.DMA_WR_LOCAL_ADDR }.Select(r => (int)r));
+        Assert.Equal(Enum.GetNames<DMA>().Length, Enum.GetValues<DMA>().Distinct().Count());
     }
 
     [Fact]
